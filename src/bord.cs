@@ -5,7 +5,7 @@ using UnityEngine;
 public partial class bord : MonoBehaviour
 {
     public int type;
-    public UnityEngine.Camera cam;
+    public Camera cam;
 
     public bord()
     {
@@ -17,14 +17,14 @@ public partial class bord : MonoBehaviour
     
     public virtual void Start()
     {
-        this.cam = UnityEngine.GameObject.FindGameObjectWithTag("MainCamera").camera;
+        this.cam = GameObject.FindGameObjectWithTag("MainCamera").camera;
         // Type 1 snaps to the bottom-left corner, type 2 bottom-right, 8 units from the camera;
         // other values stay put.
         if (this.type == 1)
-            this.transform.position = this.cam.ScreenToWorldPoint(new UnityEngine.Vector3(0, 0, 8));
+            this.transform.position = this.cam.ScreenToWorldPoint(new Vector3(0, 0, 8));
         else
             if (this.type == 2)
-                this.transform.position = this.cam.ScreenToWorldPoint(new UnityEngine.Vector3(UnityEngine.Screen.width, 0, 8));
+                this.transform.position = this.cam.ScreenToWorldPoint(new Vector3(Screen.width, 0, 8));
     }
 
 }
